@@ -1,0 +1,7 @@
+namespace Ralnomex.Push.RuStore {
+    public class Resource : global::_Microsoft.Android.Resource.Designer.Resource {
+        public Resource() : 
+                base() {
+        }
+    }
+}

@@ -9,7 +9,7 @@ namespace Com.VK.Push.Common
 	///Common interface to get a logger instance. 
 	/// </summary>
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.vk.push.common']/interface[@name='Logger']"
-	[Register ("com/vk/push/common/Logger", "", "Com.VK.Push.Common.ILoggerInvoker")]
+	[Register ("com/vk/push/common/Logger", "", "RU.Rustore.Sdk.Pushclient.Common.Logger.ILoggerInvoker")]
 	public interface ILogger : IJavaObject, IDisposable, IJavaPeerable
 	{
 
@@ -17,26 +17,26 @@ namespace Com.VK.Push.Common
 		///[ 
 		///Return logger instance for passed object. 
 		/// </summary>
-		[Register ("createLogger", "(Ljava/lang/Object;)Lcom/vk/push/common/Logger;", "GetCreateLogger_Ljava_lang_Object_Handler:Com.VK.Push.Common.ILoggerInvoker, Ralnomex.Push.RuStore")]
+		[Register ("createLogger", "(Ljava/lang/Object;)Lcom/vk/push/common/Logger;", "GetCreateLogger_Ljava_lang_Object_Handler:RU.Rustore.Sdk.Pushclient.Common.Logger.ILoggerInvoker, Ralnomex.Push.RuStore")]
 		Com.VK.Push.Common.ILogger? CreateLogger (Java.Lang.Object? any);
 
 		/// <summary>
 		/// Every severity level has the same (String, Throwable) shape, and both arguments may be
 		/// null.
 		/// </summary>
-		[Register ("debug", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetDebug_Ljava_lang_String_Ljava_lang_Throwable_Handler:Com.VK.Push.Common.ILoggerInvoker, Ralnomex.Push.RuStore")]
+		[Register ("debug", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetDebug_Ljava_lang_String_Ljava_lang_Throwable_Handler:RU.Rustore.Sdk.Pushclient.Common.Logger.ILoggerInvoker, Ralnomex.Push.RuStore")]
 		void Debug (string? message, Java.Lang.Throwable? throwable);
 
-		[Register ("error", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetError_Ljava_lang_String_Ljava_lang_Throwable_Handler:Com.VK.Push.Common.ILoggerInvoker, Ralnomex.Push.RuStore")]
+		[Register ("error", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetError_Ljava_lang_String_Ljava_lang_Throwable_Handler:RU.Rustore.Sdk.Pushclient.Common.Logger.ILoggerInvoker, Ralnomex.Push.RuStore")]
 		void Error (string? message, Java.Lang.Throwable? throwable);
 
-		[Register ("info", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetInfo_Ljava_lang_String_Ljava_lang_Throwable_Handler:Com.VK.Push.Common.ILoggerInvoker, Ralnomex.Push.RuStore")]
+		[Register ("info", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetInfo_Ljava_lang_String_Ljava_lang_Throwable_Handler:RU.Rustore.Sdk.Pushclient.Common.Logger.ILoggerInvoker, Ralnomex.Push.RuStore")]
 		void Info (string? message, Java.Lang.Throwable? throwable);
 
-		[Register ("verbose", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetVerbose_Ljava_lang_String_Ljava_lang_Throwable_Handler:Com.VK.Push.Common.ILoggerInvoker, Ralnomex.Push.RuStore")]
+		[Register ("verbose", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetVerbose_Ljava_lang_String_Ljava_lang_Throwable_Handler:RU.Rustore.Sdk.Pushclient.Common.Logger.ILoggerInvoker, Ralnomex.Push.RuStore")]
 		void Verbose (string? message, Java.Lang.Throwable? throwable);
 
-		[Register ("warn", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetWarn_Ljava_lang_String_Ljava_lang_Throwable_Handler:Com.VK.Push.Common.ILoggerInvoker, Ralnomex.Push.RuStore")]
+		[Register ("warn", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetWarn_Ljava_lang_String_Ljava_lang_Throwable_Handler:RU.Rustore.Sdk.Pushclient.Common.Logger.ILoggerInvoker, Ralnomex.Push.RuStore")]
 		void Warn (string? message, Java.Lang.Throwable? throwable);
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.vk.push.common']/class[@name='Logger.DefaultImpls']"

@@ -25,7 +25,7 @@ namespace RU.Rustore.Sdk.Core.Tasks
 	{
 		object? sender;
 		
-		public IOnCompletionListenerImplementor ( object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IOnCompletionListenerImplementor ( object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a handle already exists after the base constructor runs, a second Java instance
 			// is not created.

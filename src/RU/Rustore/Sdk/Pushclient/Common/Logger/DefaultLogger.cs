@@ -57,7 +57,7 @@ namespace RU.Rustore.Sdk.Pushclient.Common.Logger
         }
 
         [Android.Runtime.Register(".ctor", "()V", "")]
-        public DefaultLogger() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe DefaultLogger() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A derived or activation path may already have bound a Java object, and creating a
             // second one would orphan it. That cannot happen for this sealed type unless the

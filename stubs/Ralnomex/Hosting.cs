@@ -2,6 +2,7 @@
 // builder that an application configures and builds.
 using Microsoft.Extensions.DependencyInjection;
 using Ralnomex.LifecycleEvents;
+using Ralnomex.Push.Platforms;
 
 namespace Ralnomex.Hosting;
 
@@ -12,17 +13,24 @@ public static class RalnomexApp
 
 public sealed class RalnomexAppBuilder
 {
-    internal readonly LifecycleBuilder Lifecycle = new();
+    readonly LifecycleBuilder _lifecycle = new();
+
+    internal RalnomexAppBuilder()
+    {
+        // The framework's own services; an app's later registrations take their place.
+        Services.AddLogging();
+        Services.AddSingleton<INotificationBuilder, NotificationBuilder>();
+    }
 
     public IServiceCollection Services { get; } = new ServiceCollection();
 
     public RalnomexAppBuilder ConfigureLifecycleEvents(Action<ILifecycleBuilder> configure)
     {
-        configure(Lifecycle);
+        configure(_lifecycle);
         return this;
     }
 
-    public RalnomexAppHost Build() => new(Services.BuildServiceProvider(), Lifecycle);
+    public RalnomexAppHost Build() => new(Services.BuildServiceProvider(), _lifecycle);
 }
 
 public sealed class RalnomexAppHost(IServiceProvider services, ILifecycleBuilder lifecycle)

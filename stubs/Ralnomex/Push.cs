@@ -1,5 +1,6 @@
-// Stand-in for Ralnomex.Push (the Ralnomex host framework): the push provider contract, its base
-// class, and the framework's push notification entry point.
+// Stand-in for Ralnomex.Push (the Ralnomex host framework, not served by any registry): the push
+// provider contract, its base class, and the framework's push notification entry point.
+using System.Collections.Concurrent;
 using Microsoft.Extensions.Logging;
 
 namespace Ralnomex.Push;
@@ -40,17 +41,45 @@ public abstract class PushNotificationProviderAbstract(ILogger<IPushNotification
     public abstract Task SendTestNotification(string? title, string? message, IDictionary<string, object>? data = null);
 }
 
+public sealed class PushTokenEventArgs(IPushNotificationProvider provider, string? token) : EventArgs
+{
+    public IPushNotificationProvider Provider { get; } = provider;
+
+    public string? Token { get; } = token;
+}
+
+public sealed class PushNotificationDataEventArgs(IDictionary<string, object> data) : EventArgs
+{
+    public IDictionary<string, object> Data { get; } = data;
+}
+
 public interface IPushNotification
 {
+    event EventHandler<PushTokenEventArgs>? TokenRefreshed;
+    event EventHandler<PushNotificationDataEventArgs>? NotificationReceived;
+    string? GetToken(IPushNotificationProvider provider);
     void HandleTokenRefresh(IPushNotificationProvider provider, string? token);
     void HandleNotificationReceived(IDictionary<string, object> data);
 }
 
 public sealed class PushNotification : IPushNotification
 {
+    readonly ConcurrentDictionary<string, string?> _tokens = new();
+
     public static IPushNotification Current { get; } = new PushNotification();
 
-    public void HandleTokenRefresh(IPushNotificationProvider provider, string? token) => throw new NotImplementedException();
+    public event EventHandler<PushTokenEventArgs>? TokenRefreshed;
 
-    public void HandleNotificationReceived(IDictionary<string, object> data) => throw new NotImplementedException();
+    public event EventHandler<PushNotificationDataEventArgs>? NotificationReceived;
+
+    public string? GetToken(IPushNotificationProvider provider) => _tokens.GetValueOrDefault(provider.ProviderId);
+
+    public void HandleTokenRefresh(IPushNotificationProvider provider, string? token)
+    {
+        _tokens[provider.ProviderId] = token;
+        TokenRefreshed?.Invoke(this, new PushTokenEventArgs(provider, token));
+    }
+
+    public void HandleNotificationReceived(IDictionary<string, object> data) =>
+        NotificationReceived?.Invoke(this, new PushNotificationDataEventArgs(data));
 }

@@ -1,0 +1,71 @@
+using System.Collections.Concurrent;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
+using Ralnomex.Hosting;
+using Ralnomex.Push.Platforms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Ralnomex.Push.RuStore.Tests;
+
+/// <summary>
+/// The app under test, joined to the plug-in as an app of the framework joins it. The plug-in's
+/// provider is built once per process from the first launched app, so every launch shares the
+/// options, logs and notification builder kept here.
+/// </summary>
+sealed class TestApp : PlatformApplication
+{
+    public const string ProjectId = "test-project";
+
+    public static readonly RuStorePushNotificationOptions Options = new();
+
+    public static readonly RecordingLogs Logs = new();
+
+    public static readonly RecordingNotificationBuilder Builder = new();
+
+    protected override RalnomexAppHost CreateRalnomexApp()
+    {
+        var builder = RalnomexApp.CreateBuilder();
+        builder.UseRuStorePushNotifications(ProjectId, options =>
+        {
+            options.TestMode = Options.TestMode;
+            options.LogEnabled = Options.LogEnabled;
+        });
+        builder.Services.AddLogging(logging => logging.SetMinimumLevel(LogLevel.Debug).AddProvider(Logs));
+        builder.Services.AddSingleton<INotificationBuilder>(Builder);
+        return builder.Build();
+    }
+}
+
+sealed class RecordingLogs : ILoggerProvider
+{
+    public readonly ConcurrentQueue<(LogLevel Level, string Message, Exception? Exception)> Entries = new();
+
+    public ILogger CreateLogger(string categoryName) => new Logger(this);
+
+    public void Dispose()
+    {
+    }
+
+    sealed class Logger(RecordingLogs logs) : ILogger
+    {
+        public IDisposable? BeginScope<TState>(TState state) where TState : notnull => null;
+
+        public bool IsEnabled(LogLevel logLevel) => true;
+
+        public void Log<TState>(LogLevel logLevel, EventId eventId, TState state, Exception? exception, Func<TState, Exception?, string> formatter) =>
+            logs.Entries.Enqueue((logLevel, formatter(state, exception), exception));
+    }
+}
+
+sealed class RecordingNotificationBuilder : INotificationBuilder
+{
+    public bool Accepts { get; set; }
+
+    public readonly ConcurrentQueue<IDictionary<string, object>> Shown = new();
+
+    public bool ShouldHandleNotificationReceived(IDictionary<string, object> data) => Accepts;
+
+    public void OnNotificationReceived(IDictionary<string, object> data) => Shown.Enqueue(data);
+}

@@ -62,7 +62,7 @@ namespace Com.VK.Push.Core
 		/// The Java name here must match the Register attribute on the class. Every member lookup
 		/// through _members resolves against this name.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/vk/push/core/BuildConfig", typeof (BuildConfig));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/vk/push/core/BuildConfig", typeof (BuildConfig));
 
 		/// <summary>
 		/// Used when the runtime wraps an existing Java object. The transfer argument decides

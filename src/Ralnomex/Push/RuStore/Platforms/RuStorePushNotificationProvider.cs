@@ -44,7 +44,7 @@ public class RuStorePushNotificationProvider : PushNotificationProviderAbstract
         {
             // When logging is off, a logger that does nothing is used instead of the client's
             // default logger.
-            RU.Rustore.Sdk.Pushclient.Common.Logger.ILogger logger = !_options.LogEnabled ? new PushLogger() : new DefaultLogger("RuStore Push");
+            RU.Rustore.Sdk.Pushclient.Common.Logger.ILogger logger = !_options.LogEnabled ? new PushLogger() : new RU.Rustore.Sdk.Pushclient.Common.Logger.DefaultLogger("RuStore Push");
 
             if (_options.TestMode)
             {

@@ -61,7 +61,7 @@ namespace Com.VK.Push.Common.Logger
 #pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.vk.push.common.logger']/interface[@name='LoggerProvider']/method[@name='provideLogger' and count(parameter)=0]"
-        public unsafe global::Com.VK.Push.Common.Logger.ILogger? ProvideLogger ()
+        public unsafe global::Com.VK.Push.Common.ILogger? ProvideLogger ()
         {
             // The return descriptor must match the Java Logger type exactly, or the method lookup
             // fails at runtime.
@@ -69,7 +69,7 @@ namespace Com.VK.Push.Common.Logger
             try {
                 var __rm = _members_com_vk_push_common_logger_LoggerProvider.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
                 // The result may be null if the Java provider returns none.
-                return global::Java.Lang.Object.GetObject<global::Com.VK.Push.Common.Logger.ILogger> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.VK.Push.Common.ILogger> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
             }
         }

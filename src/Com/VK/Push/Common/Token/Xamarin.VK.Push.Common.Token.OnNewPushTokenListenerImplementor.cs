@@ -8,7 +8,7 @@ namespace Com.VK.Push.Common.Token;
 internal sealed class IOnNewPushTokenListenerImplementor : global::Java.Lang.Object, IOnNewPushTokenListener {
 	object sender;
 
-	public IOnNewPushTokenListenerImplementor (object sender) : base (
+	public unsafe IOnNewPushTokenListenerImplementor (object sender) : base (
 		global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
 		// A non-zero handle means a Java instance already backs this object, so no second instance

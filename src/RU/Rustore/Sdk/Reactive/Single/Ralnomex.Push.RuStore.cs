@@ -69,7 +69,7 @@ namespace RU.Rustore.Sdk.Reactive.Single
 		}
 		#pragma warning restore 0169
 
-		public bool IsDisposed {
+		public unsafe bool IsDisposed {
 			get {
 				const string __id = "isDisposed.()Z";
 

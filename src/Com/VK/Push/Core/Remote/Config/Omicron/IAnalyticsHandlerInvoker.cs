@@ -396,7 +396,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		///
 		/// <param name="p0">Data id who was hit.</param>
 		///
-		[global::Android.Runtime.Register ("onCacheHit.(Lcom/vk/push/core/remote/config/omicron/DataId;Z)V", GetOnCacheHit_Lcom_vk_push_core_remote_config_omicron_DataId_ZHandler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onCacheHit", "(Lcom/vk/push/core/remote/config/omicron/DataId;Z)V", "GetOnCacheHit_Lcom_vk_push_core_remote_config_omicron_DataId_ZHandler")]
 		public unsafe void OnCacheHit (global::Com.VK.Push.Core.Remote.Config.Omicron.DataId p0, bool p1)
 		{
 			// The id must match the Java method name and JNI signature exactly. The lookup is by
@@ -430,7 +430,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		///
 		/// <param name="p0">Data id who was the cache miss.</param>
 		///
-		[global::Android.Runtime.Register ("onCacheMiss.(Lcom/vk/push/core/remote/config/omicron/DataId;)V", GetOnCacheMiss_Lcom_vk_push_core_remote_config_omicron_DataId_Handler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onCacheMiss", "(Lcom/vk/push/core/remote/config/omicron/DataId;)V", "GetOnCacheMiss_Lcom_vk_push_core_remote_config_omicron_DataId_Handler")]
 		public unsafe void OnCacheMiss (global::Com.VK.Push.Core.Remote.Config.Omicron.DataId p0)
 		{
 			const string __id = "onCacheMiss.(Lcom/vk/push/core/remote/config/omicron/DataId;)V";
@@ -449,7 +449,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		///
 		/// <param name="p0">The actual data id who was used for replacement.</param>
 		///
-		[global::Android.Runtime.Register ("onCacheUpdated.(Lcom/vk/push/core/remote/config/omicron/DataId;)V", GetOnCacheUpdated_Lcom_vk_push_core_remote_config_omicron_DataId_Handler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onCacheUpdated", "(Lcom/vk/push/core/remote/config/omicron/DataId;)V", "GetOnCacheUpdated_Lcom_vk_push_core_remote_config_omicron_DataId_Handler")]
 		public unsafe void OnCacheUpdated (global::Com.VK.Push.Core.Remote.Config.Omicron.DataId p0)
 		{
 			const string __id = "onCacheUpdated.(Lcom/vk/push/core/remote/config/omicron/DataId;)V";
@@ -468,7 +468,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		///
 		/// <param name="p0">Version of the received data.</param>
 		///
-		[global::Android.Runtime.Register ("onConfigReceivedFromNetwork.(Ljava/lang/String;)V", GetOnConfigReceivedFromNetwork_Ljava_lang_String_Handler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onConfigReceivedFromNetwork", "(Ljava/lang/String;)V", "GetOnConfigReceivedFromNetwork_Ljava_lang_String_Handler")]
 		public unsafe void OnConfigReceivedFromNetwork (string p0)
 		{
 			const string __id = "onConfigReceivedFromNetwork.(Ljava/lang/String;)V";
@@ -494,7 +494,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		///
 		/// <param name="p0">Total time of the request.</param>
 		///
-		[global::Android.Runtime.Register ("onConfigRequestEnded.(I)V", GetOnConfigRequestEnded_IHandler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onConfigRequestEnded", "(I)V", "GetOnConfigRequestEnded_IHandler")]
 		public unsafe void OnConfigRequestEnded (int p0)
 		{
 			// This method has no try/finally because an int owns no handle or peer that needs
@@ -513,7 +513,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		///
 		/// <param name="p0">Exception which was caused.</param>
 		///
-		[global::Android.Runtime.Register ("onConfigRequestFailedWithException.(Ljava/lang/Throwable;)V", GetOnConfigRequestFailedWithException_Ljava_lang_Throwable_Handler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onConfigRequestFailedWithException", "(Ljava/lang/Throwable;)V", "GetOnConfigRequestFailedWithException_Ljava_lang_Throwable_Handler")]
 		public unsafe void OnConfigRequestFailedWithException (global::Java.Lang.Throwable p0)
 		{
 			const string __id = "onConfigRequestFailedWithException.(Ljava/lang/Throwable;)V";
@@ -534,7 +534,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		///
 		/// <param name="p0">The version used in request.</param>
 		///
-		[global::Android.Runtime.Register ("onConfigRequestStarted.(Ljava/lang/String;)V", GetOnConfigRequestStarted_Ljava_lang_String_Handler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onConfigRequestStarted", "(Ljava/lang/String;)V", "GetOnConfigRequestStarted_Ljava_lang_String_Handler")]
 		public unsafe void OnConfigRequestStarted (string p0)
 		{
 			const string __id = "onConfigRequestStarted.(Ljava/lang/String;)V";
@@ -555,7 +555,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		/// <param name="p0">Exception which was caused.</param>
 		/// <param name="p1">Name of the configuration parameter that was being queried when the exception occurred.</param>
 		///
-		[global::Android.Runtime.Register ("onGetDataError.(Ljava/lang/Throwable;Ljava/lang/String;)V", GetOnGetDataError_Ljava_lang_Throwable_Ljava_lang_String_Handler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onGetDataError", "(Ljava/lang/Throwable;Ljava/lang/String;)V", "GetOnGetDataError_Ljava_lang_Throwable_Ljava_lang_String_Handler")]
 		public unsafe void OnGetDataError (global::Java.Lang.Throwable p0, string p1)
 		{
 			const string __id = "onGetDataError.(Ljava/lang/Throwable;Ljava/lang/String;)V";
@@ -583,7 +583,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		///
 		/// <param name="p0">Exception which was caused.</param>
 		///
-		[global::Android.Runtime.Register ("onHandledException.(Ljava/lang/Throwable;)V", GetOnHandledException_Ljava_lang_Throwable_Handler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onHandledException", "(Ljava/lang/Throwable;)V", "GetOnHandledException_Ljava_lang_Throwable_Handler")]
 		public unsafe void OnHandledException (global::Java.Lang.Throwable p0)
 		{
 			const string __id = "onHandledException.(Ljava/lang/Throwable;)V";
@@ -603,7 +603,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		/// <param name="p0">Data id by request of which the network response was received.</param>
 		/// <param name="p1">Status code of the request.</param>
 		///
-		[global::Android.Runtime.Register ("onResponseError.(Lcom/vk/push/core/remote/config/omicron/DataId;I)V", GetOnResponseError_Lcom_vk_push_core_remote_config_omicron_DataId_IHandler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onResponseError", "(Lcom/vk/push/core/remote/config/omicron/DataId;I)V", "GetOnResponseError_Lcom_vk_push_core_remote_config_omicron_DataId_IHandler")]
 		public unsafe void OnResponseError (global::Com.VK.Push.Core.Remote.Config.Omicron.DataId p0, int p1)
 		{
 			const string __id = "onResponseError.(Lcom/vk/push/core/remote/config/omicron/DataId;I)V";
@@ -626,7 +626,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		/// <param name="p0">Data id by request of which the error happened.</param>
 		/// <param name="p1">Exception which was caused while fetching data.</param>
 		///
-		[global::Android.Runtime.Register ("onResponseIOException.(Lcom/vk/push/core/remote/config/omicron/DataId;Ljava/io/IOException;)V", GetOnResponseIOException_Lcom_vk_push_core_remote_config_omicron_DataId_Ljava_io_IOException_Handler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onResponseIOException", "(Lcom/vk/push/core/remote/config/omicron/DataId;Ljava/io/IOException;)V", "GetOnResponseIOException_Lcom_vk_push_core_remote_config_omicron_DataId_Ljava_io_IOException_Handler")]
 		public unsafe void OnResponseIOException (global::Com.VK.Push.Core.Remote.Config.Omicron.DataId p0, global::Java.IO.IOException p1)
 		{
 			const string __id = "onResponseIOException.(Lcom/vk/push/core/remote/config/omicron/DataId;Ljava/io/IOException;)V";
@@ -652,7 +652,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		///
 		/// <param name="p0">Data id by request of which the network response was received.</param>
 		///
-		[global::Android.Runtime.Register ("onResponseNotModified.(Lcom/vk/push/core/remote/config/omicron/DataId;)V", GetOnResponseNotModified_Lcom_vk_push_core_remote_config_omicron_DataId_Handler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onResponseNotModified", "(Lcom/vk/push/core/remote/config/omicron/DataId;)V", "GetOnResponseNotModified_Lcom_vk_push_core_remote_config_omicron_DataId_Handler")]
 		public unsafe void OnResponseNotModified (global::Com.VK.Push.Core.Remote.Config.Omicron.DataId p0)
 		{
 			const string __id = "onResponseNotModified.(Lcom/vk/push/core/remote/config/omicron/DataId;)V";
@@ -672,7 +672,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		/// <param name="p0">Data id by request of which the error happened.</param>
 		/// <param name="p1">Exception which was caused while parsing response body.</param>
 		///
-		[global::Android.Runtime.Register ("onResponseParseException.(Lcom/vk/push/core/remote/config/omicron/DataId;Lcom/vk/push/core/remote/config/omicron/ParseException;)V", GetOnResponseParseException_Lcom_vk_push_core_remote_config_omicron_DataId_Lcom_vk_push_core_remote_config_omicron_ParseException_Handler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onResponseParseException", "(Lcom/vk/push/core/remote/config/omicron/DataId;Lcom/vk/push/core/remote/config/omicron/ParseException;)V", "GetOnResponseParseException_Lcom_vk_push_core_remote_config_omicron_DataId_Lcom_vk_push_core_remote_config_omicron_ParseException_Handler")]
 		public unsafe void OnResponseParseException (global::Com.VK.Push.Core.Remote.Config.Omicron.DataId p0, global::Com.VK.Push.Core.Remote.Config.Omicron.ParseException p1)
 		{
 			const string __id = "onResponseParseException.(Lcom/vk/push/core/remote/config/omicron/DataId;Lcom/vk/push/core/remote/config/omicron/ParseException;)V";
@@ -697,7 +697,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		///
 		/// <param name="p0">Data id by request of which the network response was received.</param>
 		///
-		[global::Android.Runtime.Register ("onResponseSuccess.(Lcom/vk/push/core/remote/config/omicron/DataId;)V", GetOnResponseSuccess_Lcom_vk_push_core_remote_config_omicron_DataId_Handler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onResponseSuccess", "(Lcom/vk/push/core/remote/config/omicron/DataId;)V", "GetOnResponseSuccess_Lcom_vk_push_core_remote_config_omicron_DataId_Handler")]
 		public unsafe void OnResponseSuccess (global::Com.VK.Push.Core.Remote.Config.Omicron.DataId p0)
 		{
 			const string __id = "onResponseSuccess.(Lcom/vk/push/core/remote/config/omicron/DataId;)V";
@@ -717,7 +717,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		///
 		/// <param name="p0">Data id who expected response.</param>
 		///
-		[global::Android.Runtime.Register ("onWaitForActualOnTime.(Lcom/vk/push/core/remote/config/omicron/DataId;)V", GetOnWaitForActualOnTime_Lcom_vk_push_core_remote_config_omicron_DataId_Handler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onWaitForActualOnTime", "(Lcom/vk/push/core/remote/config/omicron/DataId;)V", "GetOnWaitForActualOnTime_Lcom_vk_push_core_remote_config_omicron_DataId_Handler")]
 		public unsafe void OnWaitForActualOnTime (global::Com.VK.Push.Core.Remote.Config.Omicron.DataId p0)
 		{
 			const string __id = "onWaitForActualOnTime.(Lcom/vk/push/core/remote/config/omicron/DataId;)V";
@@ -737,7 +737,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron {
 		///
 		/// <param name="p0">Data id who expected response.</param>
 		///
-		[global::Android.Runtime.Register ("onWaitForActualTimeout.(Lcom/vk/push/core/remote/config/omicron/DataId;)V", GetOnWaitForActualTimeout_Lcom_vk_push_core_remote_config_omicron_DataId_Handler, typeof (global::Com.VK.Push.Core.Remote.Config.Omicron.IAnalyticsHandler))]
+		[global::Android.Runtime.Register ("onWaitForActualTimeout", "(Lcom/vk/push/core/remote/config/omicron/DataId;)V", "GetOnWaitForActualTimeout_Lcom_vk_push_core_remote_config_omicron_DataId_Handler")]
 		public unsafe void OnWaitForActualTimeout (global::Com.VK.Push.Core.Remote.Config.Omicron.DataId p0)
 		{
 			const string __id = "onWaitForActualTimeout.(Lcom/vk/push/core/remote/config/omicron/DataId;)V";

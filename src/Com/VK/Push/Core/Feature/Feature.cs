@@ -116,31 +116,4 @@ namespace Com.VK.Push.Core.Feature {
 		{
 		}
 	}
-
-	[global::Android.Runtime.Register ("com/vk/push/core/feature/Feature", DoNotGenerateAcw=true)]
-	internal partial class FeatureInvoker : Feature {
-		public FeatureInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-		}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/vk/push/core/feature/Feature", typeof (FeatureInvoker));
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

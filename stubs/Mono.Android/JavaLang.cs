@@ -64,7 +64,7 @@ namespace Java.Lang
 				SetHandle (handle, transfer);
 		}
 
-		public Throwable () : this (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => Create ("()V", null);
+		public Throwable () : this (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => Create (null);
 
 		public Throwable (string message) : this (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => Create (message);
 

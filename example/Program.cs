@@ -24,7 +24,7 @@ Console.WriteLine($"{provider.Name} registered: {provider.IsRegistered}");
 
 await provider.RegisterForPushNotificationsAsync();
 await provider.SubscribeTopicAsync("news");
-// TODO: push server send to topic
+Console.WriteLine("sent to news: " + Device.PushServer.SendToTopic("news", new Dictionary<string, string> { ["headline"] = "RuStore push works" }));
 await provider.SendTestNotification("Hello", "from the example", new Dictionary<string, object> { ["count"] = 1 });
 await provider.UnsubscribeTopicAsync("news");
 await provider.UnregisterForPushNotificationsAsync();

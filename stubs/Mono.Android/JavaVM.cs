@@ -66,9 +66,9 @@ namespace Java.Interop
 	}
 
 	// A Java throw on its way through device code.
-	sealed class JavaException : Exception
+	sealed class JavaThrow : Exception
 	{
-		public JavaException (JavaInstance throwable) : base (JavaVM.Text (JavaVM.Call (throwable, "toString.()Ljava/lang/String;"))) => Throwable = throwable;
+		public JavaThrow (JavaInstance throwable) : base (JavaVM.Text (JavaVM.Call (throwable, "toString.()Ljava/lang/String;"))) => Throwable = throwable;
 		public JavaInstance Throwable { get; }
 	}
 
@@ -142,7 +142,7 @@ namespace Java.Interop
 
 		public static string Text (object value) => (value as JavaInstance)?.State as string;
 
-		public static JavaException Throw (string className, string message)
+		public static JavaThrow Throw (string className, string message)
 			=> new (New (className, "(Ljava/lang/String;Ljava/lang/Throwable;)V", Str (message), null));
 
 		public static object CallStatic (string className, string member, params object [] args) => Class (className).Find (member) (null, args);
@@ -167,7 +167,7 @@ namespace Java.Interop
 				var result = handler.DynamicInvoke (values);
 				return result is IntPtr h ? Get (h) : result;
 			} catch (TargetInvocationException e) when (e.InnerException is Java.Lang.Throwable t) {
-				throw new JavaException (Get (t.Handle));
+				throw new JavaThrow (Get (t.Handle));
 			} catch (TargetInvocationException e) {
 				ExceptionDispatchInfo.Throw (e.InnerException);
 				throw;
@@ -229,7 +229,7 @@ namespace Java.Interop
 		{
 			try {
 				return call ();
-			} catch (JavaException e) {
+			} catch (JavaThrow e) {
 				throw (Exception) GetObject (e.Throwable.Handle, typeof (Java.Lang.Throwable));
 			}
 		}

@@ -119,7 +119,7 @@ namespace Device
 				if (c.ProjectId == null)
 					throw Throw (ClientException, "RuStorePushClient is not initialized");
 				return Alloc (Class (Task), (work (c), false));
-			} catch (JavaException e) {
+			} catch (JavaThrow e) {
 				Log (c, "error", "task failed", e.Throwable);
 				return Alloc (Class (Task), ((object) e.Throwable, true));
 			}

@@ -25,10 +25,16 @@ Console.WriteLine($"{provider.Name} registered: {provider.IsRegistered}");
 await provider.RegisterForPushNotificationsAsync();
 await provider.SubscribeTopicAsync("news");
 Console.WriteLine("sent to news: " + Device.PushServer.SendToTopic("news", new Dictionary<string, string> { ["headline"] = "RuStore push works" }));
-await provider.SendTestNotification("Hello", "from the example", new Dictionary<string, object> { ["count"] = 1 });
+// A test notification with a title or body is not dispatched by the plug-in: this one carries data only.
+await provider.SendTestNotification(null, null, new Dictionary<string, object> { ["count"] = 1 });
 await provider.UnsubscribeTopicAsync("news");
 await provider.UnregisterForPushNotificationsAsync();
 Console.WriteLine("unregistered");
+foreach (var line in Device.RuStoreDevice.Log)
+{
+    Console.WriteLine("log " + line);
+}
+
 return 0;
 
 sealed class ExampleApplication(string projectId, bool testMode, bool logEnabled) : PlatformApplication

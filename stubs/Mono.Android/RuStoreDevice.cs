@@ -38,10 +38,12 @@ namespace Device
 			}
 		}
 
-		// A fresh RuStore app with push available, and an empty log; the app's process and its
-		// push client stay as they are.
+		// A fresh RuStore app with push available, and an empty log; the app's process is not
+		// started, so its push client is not initialised.
 		public static void Reset ()
 		{
+			RuStoreSdk.Restart ();
+			ActivityManager.ProcessImportance = Importance.Foreground;
 			PushAvailable = true;
 			lock (apps)
 				apps.Clear ();

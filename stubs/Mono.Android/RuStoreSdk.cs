@@ -25,6 +25,9 @@ namespace Device
 
 		static JavaInstance instance;
 
+		// The app's process starts anew: its push client is not initialised.
+		internal static void Restart () => instance = null;
+
 		internal static void DefineClasses ()
 		{
 			// A task is made when the client's work is done; a listener for its outcome runs at once.

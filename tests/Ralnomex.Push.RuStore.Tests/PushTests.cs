@@ -1,44 +1,28 @@
 using Device;
-using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace Ralnomex.Push.RuStore.Tests;
 
 /// <summary>
-/// The provider's jobs on the one launched app (in test mode); the device's RuStore app starts
-/// afresh for each test, and what the framework receives is recorded.
+/// The provider's jobs on the app launched afresh (in test mode) for each test; what the
+/// framework receives is recorded.
 /// </summary>
 public sealed class PushTests : IDisposable
 {
-    static readonly IPushNotificationProvider Provider = Launch();
+    readonly IPushNotificationProvider _provider = TestApp.Launch();
 
     readonly List<IDictionary<string, object>> _received = [];
 
-    public PushTests()
-    {
-        RuStoreDevice.Reset();
-        PushNotification.Current.NotificationReceived += OnReceived;
-    }
+    public PushTests() => PushNotification.Current.NotificationReceived += OnReceived;
 
     public void Dispose() => PushNotification.Current.NotificationReceived -= OnReceived;
 
-    static IPushNotificationProvider Launch()
-    {
-        TestApp.Options.TestMode = true;
-        if (PlatformApplication.Current is null)
-        {
-            new TestApp().OnCreate();
-        }
-
-        return RuStorePushProvider.Provider!;
-    }
-
     void OnReceived(object? sender, PushNotificationDataEventArgs e) => _received.Add(e.Data);
 
-    static async Task<string> Register()
+    async Task<string> Register()
     {
-        await Provider.RegisterForPushNotificationsAsync();
-        return PushNotification.Current.GetToken(Provider)!;
+        await _provider.RegisterForPushNotificationsAsync();
+        return PushNotification.Current.GetToken(_provider)!;
     }
 
     static Dictionary<string, string> Data => new() { ["id"] = "7" };
@@ -57,7 +41,7 @@ public sealed class PushTests : IDisposable
     {
         var token = await Register();
 
-        await Provider.UnregisterForPushNotificationsAsync();
+        await _provider.UnregisterForPushNotificationsAsync();
 
         Assert.False(PushServer.Send(token, Data));
         Assert.NotEqual(token, await Register());
@@ -66,10 +50,10 @@ public sealed class PushTests : IDisposable
     [Fact]
     public async Task ATopicMessageArrivesOnlyWhileSubscribed()
     {
-        await Provider.SubscribeTopicAsync("news");
+        await _provider.SubscribeTopicAsync("news");
         Assert.True(PushServer.SendToTopic("news", Data));
 
-        await Provider.UnsubscribeTopicAsync("news");
+        await _provider.UnsubscribeTopicAsync("news");
 
         Assert.False(PushServer.SendToTopic("news", Data));
         Assert.Single(_received);
@@ -78,13 +62,10 @@ public sealed class PushTests : IDisposable
     [Fact]
     public async Task ATestNotificationIsSentOnlyInTestMode()
     {
-        var options = PlatformApplication.Current!.Services.GetRequiredService<RuStorePushNotificationOptions>();
         var data = new Dictionary<string, object> { ["count"] = 1 };
 
-        options.TestMode = false;
-        await Provider.SendTestNotification(null, null, data);
-        options.TestMode = true;
-        await Provider.SendTestNotification(null, null, data);
+        await TestApp.Launch(testMode: false).SendTestNotification(null, null, data);
+        await TestApp.Launch(testMode: true).SendTestNotification(null, null, data);
 
         Assert.Equal("1", Assert.Single(_received)["count"]);
     }
@@ -94,6 +75,6 @@ public sealed class PushTests : IDisposable
     {
         RuStoreDevice.PushAvailable = false;
 
-        await Assert.ThrowsAsync<RuStoreAppInitializationException>(Provider.RegisterForPushNotificationsAsync);
+        await Assert.ThrowsAsync<RuStoreAppInitializationException>(_provider.RegisterForPushNotificationsAsync);
     }
 }

@@ -1,6 +1,6 @@
-using Microsoft.Extensions.DependencyInjection;
+using Device;
+using Microsoft.Extensions.Logging;
 using Ralnomex.Hosting;
-using Ralnomex.Push.RuStore;
 using Xunit;
 
 namespace Ralnomex.Push.RuStore.Tests;
@@ -17,5 +17,32 @@ public class SetUpTests
         var registered = builder.Services.Where(d => d.ServiceType == typeof(RuStorePushNotificationOptions)).ToList();
         Assert.Single(registered);
         Assert.True(((RuStorePushNotificationOptions)registered[0].ImplementationInstance!).TestMode);
+    }
+
+    [Fact]
+    public void LaunchInitialisesTheClientWithTheProjectIdTheChosenLoggerAndTestMode()
+    {
+        var provider = TestApp.Launch(testMode: true, logEnabled: true);
+
+        Assert.True(provider.IsRegistered);
+        Assert.Contains($"I/RuStore Push:RuStorePushClient: init: project {TestApp.ProjectId}, test mode", RuStoreDevice.Log);
+
+        provider = TestApp.Launch(testMode: false, logEnabled: false);
+
+        Assert.True(provider.IsRegistered);
+        Assert.Empty(RuStoreDevice.Log);
+        Assert.DoesNotContain(TestApp.Logs.Entries, e => e.Level == LogLevel.Error);
+    }
+
+    [Fact]
+    public void AFailingInitIsLoggedNotThrown()
+    {
+        TestApp.Launch();
+
+        new TestApp(testMode: true, logEnabled: false).OnCreate();
+
+        var failure = Assert.Single(TestApp.Logs.Entries, e => e.Level == LogLevel.Error);
+        Assert.Equal("ConfigurePlatform failed with exception", failure.Message);
+        Assert.Contains("already initialized", failure.Exception!.Message);
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Concurrent;
+using Device;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Ralnomex.Hosting;
@@ -11,26 +12,48 @@ namespace Ralnomex.Push.RuStore.Tests;
 
 /// <summary>
 /// The app under test, joined to the plug-in as an app of the framework joins it. The plug-in's
-/// provider is built once per process from the first launched app, so every launch shares the
-/// options, logs and notification builder kept here.
+/// provider is built once per process from the first launched app and keeps that app's options,
+/// so a later launch sets its options there too; every launch shares the logs and notification
+/// builder kept here.
 /// </summary>
-sealed class TestApp : PlatformApplication
+sealed class TestApp(bool testMode, bool logEnabled) : PlatformApplication
 {
     public const string ProjectId = "test-project";
-
-    public static readonly RuStorePushNotificationOptions Options = new();
 
     public static readonly RecordingLogs Logs = new();
 
     public static readonly RecordingNotificationBuilder Builder = new();
+
+    static RuStorePushNotificationOptions? _providerOptions;
+
+    /// <summary>
+    /// The device starts afresh and launches the app, as a new process of it.
+    /// </summary>
+    public static IPushNotificationProvider Launch(bool testMode = true, bool logEnabled = false)
+    {
+        RuStoreDevice.Reset();
+        Logs.Entries.Clear();
+        Builder.Shown.Clear();
+        Builder.Accepts = false;
+        if (_providerOptions is not null)
+        {
+            _providerOptions.TestMode = testMode;
+            _providerOptions.LogEnabled = logEnabled;
+        }
+
+        var app = new TestApp(testMode, logEnabled);
+        app.OnCreate();
+        _providerOptions ??= app.Services.GetRequiredService<RuStorePushNotificationOptions>();
+        return RuStorePushProvider.Provider!;
+    }
 
     protected override RalnomexAppHost CreateRalnomexApp()
     {
         var builder = RalnomexApp.CreateBuilder();
         builder.UseRuStorePushNotifications(ProjectId, options =>
         {
-            options.TestMode = Options.TestMode;
-            options.LogEnabled = Options.LogEnabled;
+            options.TestMode = testMode;
+            options.LogEnabled = logEnabled;
         });
         builder.Services.AddLogging(logging => logging.SetMinimumLevel(LogLevel.Debug).AddProvider(Logs));
         builder.Services.AddSingleton<INotificationBuilder>(Builder);

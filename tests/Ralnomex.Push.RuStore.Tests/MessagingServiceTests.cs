@@ -8,29 +8,9 @@ namespace Ralnomex.Push.RuStore.Tests;
 /// <summary>
 /// What the app's messaging service does with the events that the RuStore app starts it for.
 /// </summary>
-public sealed class MessagingServiceTests : IDisposable
+public sealed class MessagingServiceTests
 {
     readonly IPushNotificationProvider _provider = TestApp.Launch();
-
-    readonly List<IDictionary<string, object>> _received = [];
-
-    readonly List<string?> _tokens = [];
-
-    public MessagingServiceTests()
-    {
-        PushNotification.Current.NotificationReceived += OnReceived;
-        PushNotification.Current.TokenRefreshed += OnTokenRefreshed;
-    }
-
-    public void Dispose()
-    {
-        PushNotification.Current.NotificationReceived -= OnReceived;
-        PushNotification.Current.TokenRefreshed -= OnTokenRefreshed;
-    }
-
-    void OnReceived(object? sender, PushNotificationDataEventArgs e) => _received.Add(e.Data);
-
-    void OnTokenRefreshed(object? sender, PushTokenEventArgs e) => _tokens.Add(e.Token);
 
     [Fact]
     public async Task ANewTokenReachesTheFramework()
@@ -38,7 +18,7 @@ public sealed class MessagingServiceTests : IDisposable
         // Subscribing has the RuStore app issue the token, without a register.
         await _provider.SubscribeTopicAsync("news");
 
-        var token = Assert.Single(_tokens);
+        var token = Assert.Single(TestApp.Tokens);
         Assert.Equal(token, PushNotification.Current.GetToken(_provider));
         Assert.True(PushServer.Send(token!, new Dictionary<string, string>()));
     }
@@ -57,7 +37,7 @@ public sealed class MessagingServiceTests : IDisposable
         PushServer.SendToTopic("news", new Dictionary<string, string> { ["id"] = "7", ["gcm.n.e"] = "0" });
 
         var expected = new Dictionary<string, object> { ["id"] = "7", ["gcm.n.e"] = "0" };
-        Assert.Equal(toFramework ? [expected] : [], _received);
+        Assert.Equal(toFramework ? [expected] : [], TestApp.Received);
         Assert.Equal(toBuilder ? [expected] : [], TestApp.Builder.Shown);
     }
 
@@ -70,7 +50,7 @@ public sealed class MessagingServiceTests : IDisposable
         PushServer.SendToTopic("news", new Dictionary<string, string> { ["id"] = "7" }, title: "Hi");
         PushServer.SendToTopic("news", new Dictionary<string, string> { ["id"] = "8" }, body: "there");
 
-        Assert.Empty(_received);
+        Assert.Empty(TestApp.Received);
         Assert.Empty(TestApp.Builder.Shown);
     }
 

@@ -7,17 +7,9 @@ namespace Ralnomex.Push.RuStore.Tests;
 /// The provider's jobs on the app launched afresh (in test mode) for each test; what the
 /// framework receives is recorded.
 /// </summary>
-public sealed class PushTests : IDisposable
+public sealed class PushTests
 {
     readonly IPushNotificationProvider _provider = TestApp.Launch();
-
-    readonly List<IDictionary<string, object>> _received = [];
-
-    public PushTests() => PushNotification.Current.NotificationReceived += OnReceived;
-
-    public void Dispose() => PushNotification.Current.NotificationReceived -= OnReceived;
-
-    void OnReceived(object? sender, PushNotificationDataEventArgs e) => _received.Add(e.Data);
 
     async Task<string> Register()
     {
@@ -33,7 +25,7 @@ public sealed class PushTests : IDisposable
         var token = await Register();
 
         Assert.True(PushServer.Send(token, Data));
-        Assert.Equal("7", Assert.Single(_received)["id"]);
+        Assert.Equal("7", Assert.Single(TestApp.Received)["id"]);
     }
 
     [Fact]
@@ -56,7 +48,7 @@ public sealed class PushTests : IDisposable
         await _provider.UnsubscribeTopicAsync("news");
 
         Assert.False(PushServer.SendToTopic("news", Data));
-        Assert.Single(_received);
+        Assert.Single(TestApp.Received);
     }
 
     [Fact]
@@ -65,9 +57,10 @@ public sealed class PushTests : IDisposable
         var data = new Dictionary<string, object> { ["count"] = 1 };
 
         await TestApp.Launch(testMode: false).SendTestNotification(null, null, data);
+        Assert.Empty(TestApp.Received);
         await TestApp.Launch(testMode: true).SendTestNotification(null, null, data);
 
-        Assert.Equal("1", Assert.Single(_received)["count"]);
+        Assert.Equal("1", Assert.Single(TestApp.Received)["count"]);
     }
 
     [Fact]

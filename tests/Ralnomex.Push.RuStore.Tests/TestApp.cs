@@ -24,6 +24,19 @@ sealed class TestApp(bool testMode, bool logEnabled) : PlatformApplication
 
     public static readonly RecordingNotificationBuilder Builder = new();
 
+    /// <summary>
+    /// The payloads and tokens that the framework receives, since the last launch.
+    /// </summary>
+    public static readonly ConcurrentQueue<IDictionary<string, object>> Received = new();
+
+    public static readonly ConcurrentQueue<string?> Tokens = new();
+
+    static TestApp()
+    {
+        PushNotification.Current.NotificationReceived += (_, e) => Received.Enqueue(e.Data);
+        PushNotification.Current.TokenRefreshed += (_, e) => Tokens.Enqueue(e.Token);
+    }
+
     static RuStorePushNotificationOptions? _providerOptions;
 
     /// <summary>
@@ -34,6 +47,8 @@ sealed class TestApp(bool testMode, bool logEnabled) : PlatformApplication
         RuStoreDevice.Reset();
         Logs.Entries.Clear();
         Builder.Shown.Clear();
+        Received.Clear();
+        Tokens.Clear();
         Builder.Accepts = false;
         if (_providerOptions is not null)
         {

@@ -58,7 +58,7 @@ namespace Com.VK.Push.Core.Ipc {
 		{
 			// The handle may already have been set by activation from Java. In that case the
 			// object exists and must not be constructed again.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			try {

@@ -58,7 +58,7 @@ namespace Com.VK.Push.Core.Ipc {
 		{
 			// If activation from Java has already set the handle, the Java object exists and
 			// constructing it again would create a duplicate.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			try {

@@ -58,7 +58,7 @@ namespace Com.VK.Push.Core.Ipc {
 		{
 			// A handle that is already set means the Java object already exists, so construction
 			// is skipped to avoid creating a second instance.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			try {

@@ -339,17 +339,17 @@ namespace RU.Rustore.Sdk.Pushclient {
 		[Register ("init", "(Landroid/app/Application;Ljava/lang/String;Lru/rustore/sdk/pushclient/common/logger/Logger;Ljava/util/Map;Ljava/util/List;ZLcom/vk/push/common/clientid/ClientIdCallback;)V", "")]
 		public unsafe void Init (global::Android.App.Application application, string? projectId, global::RU.Rustore.Sdk.Pushclient.Common.Logger.ILogger? logger, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? internalConfig, global::System.Collections.Generic.IList<global::Com.VK.Push.Common.AppInfo>? providers, bool testModeEnabled, global::Com.VK.Push.Common.Clientid.IClientIdCallback? clientIdCallback)
 		{
-			var p3_ = JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (internalConfig);
-			var p4_ = JavaList<global::Com.VK.Push.Common.AppInfo>.ToLocalJniHandle (providers);
+			var native_internalConfig = JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (internalConfig);
+			var native_providers = JavaList<global::Com.VK.Push.Common.AppInfo>.ToLocalJniHandle (providers);
 			if (projectId != null) {
-				var p1_ = JNIEnv.NewString (projectId);
+				var native_projectId = JNIEnv.NewString (projectId);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [7];
 				__args [0] = new JniArgumentValue ((application == null) ? IntPtr.Zero : ((global::Java.Lang.Object) application).Handle);
-				__args [1] = new JniArgumentValue (p1_);
+				__args [1] = new JniArgumentValue (native_projectId);
 				__args [2] = new JniArgumentValue ((logger == null) ? IntPtr.Zero : ((global::Java.Lang.Object) logger).Handle);
-				__args [3] = new JniArgumentValue (p3_);
-				__args [4] = new JniArgumentValue (p4_);
+				__args [3] = new JniArgumentValue (native_internalConfig);
+				__args [4] = new JniArgumentValue (native_providers);
 				__args [5] = new JniArgumentValue (testModeEnabled);
 				// A null callback is passed as a null jobject. A non-null one stays alive through
 				// the call via KeepAlive in finally.
@@ -359,9 +359,9 @@ namespace RU.Rustore.Sdk.Pushclient {
 				// In this branch the project id, map and list references are all released. The
 				// null branch releases only the map and list because no string reference was
 				// created.
-				JNIEnv.DeleteLocalRef (p1_);
-				JNIEnv.DeleteLocalRef (p3_);
-				JNIEnv.DeleteLocalRef (p4_);
+				JNIEnv.DeleteLocalRef (native_projectId);
+				JNIEnv.DeleteLocalRef (native_internalConfig);
+				JNIEnv.DeleteLocalRef (native_providers);
 				GC.KeepAlive (application);
 				GC.KeepAlive (logger);
 				GC.KeepAlive (internalConfig);
@@ -374,14 +374,14 @@ namespace RU.Rustore.Sdk.Pushclient {
 				__args [0] = new JniArgumentValue ((application == null) ? IntPtr.Zero : ((global::Java.Lang.Object) application).Handle);
 				__args [1] = new JniArgumentValue (IntPtr.Zero);
 				__args [2] = new JniArgumentValue ((logger == null) ? IntPtr.Zero : ((global::Java.Lang.Object) logger).Handle);
-				__args [3] = new JniArgumentValue (p3_);
-				__args [4] = new JniArgumentValue (p4_);
+				__args [3] = new JniArgumentValue (native_internalConfig);
+				__args [4] = new JniArgumentValue (native_providers);
 				__args [5] = new JniArgumentValue (testModeEnabled);
 				__args [6] = new JniArgumentValue ((clientIdCallback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clientIdCallback).Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("init.(Landroid/app/Application;Ljava/lang/String;Lru/rustore/sdk/pushclient/common/logger/Logger;Ljava/util/Map;Ljava/util/List;ZLcom/vk/push/common/clientid/ClientIdCallback;)V", this, __args);
 			} finally {
-				JNIEnv.DeleteLocalRef (p3_);
-				JNIEnv.DeleteLocalRef (p4_);
+				JNIEnv.DeleteLocalRef (native_internalConfig);
+				JNIEnv.DeleteLocalRef (native_providers);
 				GC.KeepAlive (application);
 				GC.KeepAlive (logger);
 				GC.KeepAlive (internalConfig);

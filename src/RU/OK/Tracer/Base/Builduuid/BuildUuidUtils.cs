@@ -7,7 +7,7 @@ namespace RU.OK.Tracer.Base.Builduuid {
 	[global::Android.Runtime.Register ("ru/ok/tracer/base/builduuid/BuildUuidUtils", DoNotGenerateAcw=true)]
 	public sealed class BuildUuidUtils : global::Java.Lang.Object {
 		/// <summary>
-		/// These static helpers take a Context and return strings or flags from Java. Static calls
+		/// These static helpers take a Context and return strings from Java. Static calls
 		/// go through StaticMethods using the keys registered here.
 		/// </summary>
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("ru/ok/tracer/base/builduuid/BuildUuidUtils", typeof (BuildUuidUtils));

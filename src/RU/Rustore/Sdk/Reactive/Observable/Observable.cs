@@ -70,8 +70,8 @@ namespace RU.Rustore.Sdk.Reactive.Observable {
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType {
-			// When the runtime type differs from this, calls are dispatched virtually so that
-			// subclass overrides run.
+			// When the runtime type differs from this, calls are made nonvirtually, so that an
+			// override calling its base reaches Java instead of looping back into itself.
 			get { return _members.ManagedPeerType; }
 		}
 

@@ -81,8 +81,8 @@ public sealed partial class ObservableFilterKt : global::Java.Lang.Object {
 		// is the receiver. That is why obj is passed as an argument rather than used as "this".
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			// The parameter types are interfaces, so the cast to Java.Lang.Object is what exposes
-			// Handle. A null argument is sent to Java as a null reference.
+			// Each argument is cast to Java.Lang.Object to reach Handle. A null argument is sent to
+			// Java as a null reference.
 			__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 			__args [1] = new JniArgumentValue ((predicate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) predicate).Handle);
 			global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("filter.(Lru/rustore/sdk/reactive/observable/Observable;Lkotlin/jvm/functions/Function1;)Lru/rustore/sdk/reactive/observable/Observable;", __args);

@@ -79,8 +79,8 @@ public sealed partial class ObservableMapKt : global::Java.Lang.Object {
 		// Function1 block.
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			// Both parameters are interfaces, so the casts are what give access to Handle. Nulls
-			// are sent as Java nulls.
+			// Each argument is cast to Java.Lang.Object to reach Handle. Nulls are sent as Java
+			// nulls.
 			__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 			__args [1] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 			global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("map.(Lru/rustore/sdk/reactive/observable/Observable;Lkotlin/jvm/functions/Function1;)Lru/rustore/sdk/reactive/observable/Observable;", __args);

@@ -212,7 +212,7 @@ namespace RU.Rustore.Sdk.Reactive.Single
 	[Register ("ru/rustore/sdk/reactive/single/SingleObserver", DoNotGenerateAcw=true)]
 	internal class ISingleObserverInvoker : global::Java.Lang.Object, global::RU.Rustore.Sdk.Reactive.Single.ISingleObserver {
 		/// <summary>
-		/// This is the same shared class handle as in the emitter invoker, here taken from the
+		/// This gives the JNI class handle of the Java SingleObserver interface, taken from the
 		/// observer's peer members.
 		/// </summary>
 		static IntPtr java_class_ref {

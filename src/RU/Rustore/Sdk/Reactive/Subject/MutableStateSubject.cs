@@ -26,7 +26,7 @@ namespace RU.Rustore.Sdk.Reactive.Subject
 		}
 
 		[Register (".ctor", "(Ljava/lang/Object;)V", "")]
-		public unsafe MutableStateSubject (Java.Lang.Object? initialValue) : base ((global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe MutableStateSubject (Java.Lang.Object? initialValue) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle already set means a Java object exists for this peer, so a second instance
 			// must not be created.

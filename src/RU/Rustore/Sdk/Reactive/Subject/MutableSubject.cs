@@ -26,7 +26,7 @@ namespace RU.Rustore.Sdk.Reactive.Subject
 		}
 
 		[Register (".ctor", "()V", "")]
-		public unsafe MutableSubject () : base ((global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe MutableSubject () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// Skip creation when a handle already exists, as the Java side made this object.
 			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
@@ -40,7 +40,7 @@ namespace RU.Rustore.Sdk.Reactive.Subject
 		// Both counts are passed to Java as given; any range checks happen in the Java
 		// constructor.
 		[Register (".ctor", "(II)V", "")]
-		public unsafe MutableSubject (int replayCount, int bufferSize) : base ((global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe MutableSubject (int replayCount, int bufferSize) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 				return;

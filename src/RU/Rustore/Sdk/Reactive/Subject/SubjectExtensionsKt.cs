@@ -35,7 +35,7 @@ namespace RU.Rustore.Sdk.Reactive.Subject
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is sent as a null reference; what Java does with it is up to the
 				// Java method.
-				__args [0] = new JniArgumentValue ((object)obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("asStateSubject.(Lru/rustore/sdk/reactive/subject/MutableStateSubject;)Lru/rustore/sdk/reactive/subject/StateSubject;", __args);
 				return global::Java.Lang.Object.GetObject<global::RU.Rustore.Sdk.Reactive.Subject.IStateSubject> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -55,7 +55,7 @@ namespace RU.Rustore.Sdk.Reactive.Subject
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object)obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("asSubject.(Lru/rustore/sdk/reactive/subject/MutableStateSubject;)Lru/rustore/sdk/reactive/subject/Subject;", __args);
 				return global::Java.Lang.Object.GetObject<global::RU.Rustore.Sdk.Reactive.Subject.ISubject> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -73,7 +73,7 @@ namespace RU.Rustore.Sdk.Reactive.Subject
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object)obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("asSubject.(Lru/rustore/sdk/reactive/subject/MutableSubject;)Lru/rustore/sdk/reactive/subject/Subject;", __args);
 				return global::Java.Lang.Object.GetObject<global::RU.Rustore.Sdk.Reactive.Subject.ISubject> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -38,8 +38,8 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron.Retriever {
 
     /// <summary>
     /// Together with ThresholdType, this lets the runtime tell a plain DataQuery from a managed
-    /// subclass. For a subclass, virtual calls still dispatch through Java so that overrides are
-    /// honoured.
+    /// subclass. For a subclass, Java methods are called nonvirtually, so that an override calling
+    /// its base does not loop back into itself.
     /// </summary>
     [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
     [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -446,9 +446,7 @@ namespace Com.VK.Push.Core.Remote.Config.Omicron.Retriever {
       {
         try {
           JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-          // The cast to Java.Lang.Object selects the reference comparison with null before the
-          // handle is read.
-          __args [0] = new JniArgumentValue ((((global::Java.Lang.Object) version) == null) ? IntPtr.Zero : ((global::Java.Lang.Object) version).Handle);
+          __args [0] = new JniArgumentValue ((version == null) ? IntPtr.Zero : ((global::Java.Lang.Object) version).Handle);
           var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("version.(Ljava/lang/Integer;)Lcom/vk/push/core/remote/config/omicron/retriever/DataQuery$Builder;", this, __args);
           return global::Java.Lang.Object.GetObject<global::Com.VK.Push.Core.Remote.Config.Omicron.Retriever.DataQuery.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
         } finally {

@@ -15,10 +15,10 @@ public sealed class ClickActionType : global::Java.Lang.Enum {
 	public static global::Com.VK.Push.Common.Messaging.ClickActionType DeepLink {
 		get {
 			const string __id = "DEEP_LINK.Lcom/vk/push/common/messaging/ClickActionType;";
-			var __gct = _members.StaticFields.GetObjectValue (__id);
+			var __v = _members.StaticFields.GetObjectValue (__id);
 			// TransferLocalRef lets the wrapper release the local reference returned by the field
 			// read.
-			var __ret = global::Java.Lang.Object.GetObject<global::Com.VK.Push.Common.Messaging.ClickActionType> (__gct.Handle, JniHandleOwnership.TransferLocalRef);
+			var __ret = global::Java.Lang.Object.GetObject<global::Com.VK.Push.Common.Messaging.ClickActionType> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 	}
@@ -27,8 +27,8 @@ public sealed class ClickActionType : global::Java.Lang.Enum {
 	public static global::Com.VK.Push.Common.Messaging.ClickActionType Default {
 		get {
 			const string __id = "DEFAULT.Lcom/vk/push/common/messaging/ClickActionType;";
-			var __gct = _members.StaticFields.GetObjectValue (__id);
-			var __ret = global::Java.Lang.Object.GetObject<global::Com.VK.Push.Common.Messaging.ClickActionType> (__gct.Handle, JniHandleOwnership.TransferLocalRef);
+			var __v = _members.StaticFields.GetObjectValue (__id);
+			var __ret = global::Java.Lang.Object.GetObject<global::Com.VK.Push.Common.Messaging.ClickActionType> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 	}

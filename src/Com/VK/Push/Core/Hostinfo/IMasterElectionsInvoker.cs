@@ -121,9 +121,9 @@ internal class IMasterElectionsInvoker : Java.Lang.Object, IMasterElections, IIn
     {
         var self = GetObject<IMasterElections>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         // Copies the Java string into a managed string; the JNI reference stays with the caller.
-        string oldMaster = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+        string newMasterPackage = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
         var callback = GetObject<IAsyncCallback>(native_p1, JniHandleOwnership.DoNotTransfer);
-        self.NotifyOldMaster(oldMaster, callback);
+        self.NotifyOldMaster(newMasterPackage, callback);
     }
 
     public unsafe void NotifyOldMaster(string p0, IAsyncCallback p1)

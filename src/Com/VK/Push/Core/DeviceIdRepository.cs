@@ -131,7 +131,7 @@ namespace Com.VK.Push.Core
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null continuation is sent as a JNI null reference and is not wrapped.
-				__args [0] = new JniArgumentValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __rm = _members_com_vk_push_core_DeviceIdRepository.InstanceMethods.InvokeAbstractObjectMethod ("getDeviceId.(Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -184,7 +184,7 @@ internal class IMasterElectionsInvoker : Java.Lang.Object, IMasterElections, IIn
     {
         var self = GetObject<IMasterElections>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         // Returns a new local reference that the Java caller takes over.
-        return JNIEnv.ToLocalJniHandle(((IInterface)self).AsBinder());
+        return JNIEnv.ToLocalJniHandle(self.AsBinder());
     }
 
     public unsafe IBinder AsBinder()

@@ -175,7 +175,7 @@ namespace Com.VK.Push.Core.Test
 			{
 				// The result is taken over with TransferLocalRef, so the local reference is
 				// released with the wrapper.
-				return (global::Android.OS.IBinder?) GetObject<global::Android.OS.IBinder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return GetObject<global::Android.OS.IBinder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate? cb_asBinder_AsBinder_Landroid_os_IBinder_;

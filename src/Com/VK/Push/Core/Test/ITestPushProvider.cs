@@ -101,7 +101,7 @@ namespace Com.VK.Push.Core.Test
 			{
 				// TransferLocalRef hands the returned local reference to the wrapper, which
 				// releases it, so nothing leaks per call.
-				return (global::Android.OS.IBinder?) GetObject<global::Android.OS.IBinder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return GetObject<global::Android.OS.IBinder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate? cb_asBinder_AsBinder_Landroid_os_IBinder_;

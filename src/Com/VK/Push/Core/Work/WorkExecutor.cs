@@ -117,9 +117,7 @@ namespace Com.VK.Push.Core.Work
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			// The cast to IInterface is needed because AsBinder is declared there and not on
-			// IWorkExecutor.
-			return JNIEnv.ToLocalJniHandle (((global::Android.OS.IInterface) global::Java.Lang.Object.GetObject<global::Com.VK.Push.Core.Work.IWorkExecutor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!).AsBinder ());
+			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.VK.Push.Core.Work.IWorkExecutor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AsBinder ());
 		}
 #pragma warning restore 0169
 

@@ -18,8 +18,7 @@ public sealed class ClickActionType : global::Java.Lang.Enum {
 			var __v = _members.StaticFields.GetObjectValue (__id);
 			// TransferLocalRef lets the wrapper release the local reference returned by the field
 			// read.
-			var __ret = global::Java.Lang.Object.GetObject<global::Com.VK.Push.Common.Messaging.ClickActionType> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Com.VK.Push.Common.Messaging.ClickActionType> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -28,8 +27,7 @@ public sealed class ClickActionType : global::Java.Lang.Enum {
 		get {
 			const string __id = "DEFAULT.Lcom/vk/push/common/messaging/ClickActionType;";
 			var __v = _members.StaticFields.GetObjectValue (__id);
-			var __ret = global::Java.Lang.Object.GetObject<global::Com.VK.Push.Common.Messaging.ClickActionType> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Com.VK.Push.Common.Messaging.ClickActionType> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -75,8 +73,7 @@ public sealed class ClickActionType : global::Java.Lang.Enum {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/vk/push/common/messaging/ClickActionType;", __args);
-			var __ret = global::Java.Lang.Object.GetObject<global::Com.VK.Push.Common.Messaging.ClickActionType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Com.VK.Push.Common.Messaging.ClickActionType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			// Freed in finally so the string reference is released even when valueOf throws.
 			JNIEnv.DeleteLocalRef (native_value);

@@ -81,8 +81,7 @@ public sealed class NotificationAnalyticsPayload : global::Java.Lang.Object {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 			// TransferLocalRef releases the returned string reference after conversion. A Java
 			// null comes back as null.
-			var __ret = JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -94,8 +93,7 @@ public sealed class NotificationAnalyticsPayload : global::Java.Lang.Object {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 			// Same ownership rule as MessageId: the returned reference is released once it has
 			// been converted.
-			var __ret = JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -105,8 +103,7 @@ public sealed class NotificationAnalyticsPayload : global::Java.Lang.Object {
 	{
 		const string __id = "component1.()Ljava/lang/String;";
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-		var __ret = JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-		return __ret;
+		return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.push.common.messaging']/class[@name='NotificationAnalyticsPayload']/method[@name='component2' and count(parameter)=0]"
@@ -115,8 +112,7 @@ public sealed class NotificationAnalyticsPayload : global::Java.Lang.Object {
 	{
 		const string __id = "component2.()Ljava/lang/String;";
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-		var __ret = JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-		return __ret;
+		return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.vk.push.common.messaging']/class[@name='NotificationAnalyticsPayload']/method[@name='copy' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"

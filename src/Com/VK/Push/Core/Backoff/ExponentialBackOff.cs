@@ -143,9 +143,8 @@ namespace Com.VK.Push.Core.Backoff {
 			{
 			// The declared result is the BackOff interface, so callers receive an IBackOff and
 			// must not assume a particular wrapper type. A null Java result gives null.
-			global::Com.VK.Push.Core.Backoff.IBackOff __ret;	var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("build.()Lcom/vk/push/core/backoff/BackOff;", this, null);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.VK.Push.Core.Backoff.IBackOff> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("build.()Lcom/vk/push/core/backoff/BackOff;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.VK.Push.Core.Backoff.IBackOff> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 		 // Metadata.xml XPath method reference: path="/api/package[@name='com.vk.push.core.backoff']/class[@name='ExponentialBackOff.Builder']/method[@name='initialBackOff' and count(parameter)=1 and parameter[1][@type='long']]"

@@ -80,8 +80,7 @@ namespace Com.VK.Push.Core
 				return;
 
 
-			// GetType() is passed so that a managed subclass is created as its own Java class and
-			// not as plain BuildConfig.
+			// GetType() names the managed type whose Java class is instantiated.
 			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle must be set before FinishCreateInstance, which runs the Java constructor
 			// on this instance. TransferLocalRef makes this wrapper the owner of the new

@@ -113,7 +113,7 @@ namespace Com.VK.Push.Common.Messaging {
 			get {
 				
 				// The returned local reference is released by GetString; the null-forgiving
-				// operator only silences the compiler, so a null title field on the Java side
+				// operator only silences the compiler, so a null body on the Java side
 				// still comes back as null.
 				return JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getBody.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}

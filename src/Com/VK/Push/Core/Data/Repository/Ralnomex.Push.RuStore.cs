@@ -56,9 +56,9 @@ namespace Com.VK.Push.Core.Data.Repository {
 		}
 
 		/// <summary>
-		/// Both types resolve their Java class through this lookup by its JNI name, so the string
-		/// has to match the class name in the toolkit library exactly, or the first call fails to
-		/// find the class.
+		/// PackagesRepositoryImplKt resolves its Java class through this lookup by its JNI name, so
+		/// the string has to match the class name in the toolkit library exactly, or the first call
+		/// fails to find the class.
 		/// </summary>
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/vk/push/core/data/repository/PackagesRepositoryImplKt", typeof (PackagesRepositoryImplKt));
 	}

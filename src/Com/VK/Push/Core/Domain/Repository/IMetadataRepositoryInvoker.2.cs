@@ -28,8 +28,8 @@ namespace Com.VK.Push.Core.Domain.Repository {
 
 		/// <summary>
 		/// This is declared non-nullable, but nothing on the .NET side checks the reference coming
-		/// back from Java. For contrast, the one-argument GetString, which returns a boxed value,
-		/// is declared nullable. GetInt(string) returns a nullable boxed Integer, while
+		/// back from Java. For contrast, the one-argument GetString is declared nullable.
+		/// GetInt(string) returns a nullable boxed Integer, while
 		/// GetInt(string, int) returns a primitive and so always produces a number.
 		/// </summary>
 		string ServiceProcessName {

@@ -230,9 +230,9 @@ namespace Com.VK.Push.Core.Test
 			{
 				global::Com.VK.Push.Core.Test.ITestPushProvider.Stub __this = global::Java.Lang.Object.GetObject<global::Com.VK.Push.Core.Test.ITestPushProvider.Stub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// The data parcel is treated as non-null, while the reply parcel may be null.
-				global::Android.OS.Parcel? p1 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_data, JniHandleOwnership.DoNotTransfer)!;
-				global::Android.OS.Parcel? p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_reply, JniHandleOwnership.DoNotTransfer)!;
-				bool __ret = __this.OnTransact (code, p1!, p2, flags);
+				global::Android.OS.Parcel? data = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_data, JniHandleOwnership.DoNotTransfer)!;
+				global::Android.OS.Parcel? reply = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_reply, JniHandleOwnership.DoNotTransfer)!;
+				bool __ret = __this.OnTransact (code, data!, reply, flags);
 				return __ret;
 			}
 #pragma warning restore 0169
